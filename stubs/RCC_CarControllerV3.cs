@@ -1,0 +1,7 @@
+// Stand-in for the car controller asset, with only the fields that vites uses.
+using UnityEngine;
+
+public class RCC_CarControllerV3 : MonoBehaviour
+{
+	public bool highBeamHeadLightsOn;
+}
