@@ -7,7 +7,7 @@ public class vites : MonoBehaviour
 	// Use this for initialization
 	void Start ()
 	{
-
+		sistem = FindObjectOfType<RCC_CarControllerV3> ();
 	}
 
 	public void vitesarti()

@@ -30,4 +30,16 @@ public class Tests
 	{
 		Assert.Equal ("open market://details?id=com.solvomex.prooyun", Printed (new reklammarket ().urlac));
 	}
+
+	[Fact]
+	public void VitesDrivesTheCar ()
+	{
+		RCC_CarControllerV3 car = new RCC_CarControllerV3 ();
+		vites script = new vites ();
+		script.SendMessage ("Start");
+		script.selektor ();
+		Assert.True (car.highBeamHeadLightsOn);
+		script.selektorkapat ();
+		Assert.False (car.highBeamHeadLightsOn);
+	}
 }
