@@ -18,7 +18,7 @@ public static class Example
 			{
 				script.SendMessage (button);
 			}
-			Console.WriteLine ("high beam " + car.highBeamHeadLightsOn);
+			Console.WriteLine ("high beam " + car.highBeamHeadLightsOn + ", gear " + car.currentGear);
 		}
 	}
 }

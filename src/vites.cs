@@ -12,11 +12,13 @@ public class vites : MonoBehaviour
 
 	public void vitesarti()
 	{
+		sistem.currentGear++;
 	}
 
 
 	public void viteseksi()
 	{
+		sistem.currentGear--;
 	}
 	// Update is called once per frame
 	void Update ()

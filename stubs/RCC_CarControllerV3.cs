@@ -4,4 +4,5 @@ using UnityEngine;
 public class RCC_CarControllerV3 : MonoBehaviour
 {
 	public bool highBeamHeadLightsOn;
+	public int currentGear;
 }

@@ -41,5 +41,9 @@ public class Tests
 		Assert.True (car.highBeamHeadLightsOn);
 		script.selektorkapat ();
 		Assert.False (car.highBeamHeadLightsOn);
+		script.vitesarti ();
+		Assert.Equal (1, car.currentGear);
+		script.viteseksi ();
+		Assert.Equal (0, car.currentGear);
 	}
 }
